@@ -42,8 +42,14 @@ namespace WexInstaller.Plugins.MEM_Agent
       return base.Next();
     }
 
+    public override bool NextOk()
+    {
+      return generalUsernamePasswordConfirmationControl.IsValid && limitedUsernamePasswordConfirmationControl.IsValid;
+    }
+
     private void UpdateNextButton()
     {
+      UpdateButtons();
     }
 
     /// <summary>

@@ -75,8 +75,25 @@ namespace WexInstaller.Plugins.MEM_Agent
         }
 
 
+        public override bool NextOk()
+        {
+            return !hostnameErrorSign.Visible && !portErrorSign.Visible && !adminUserErrorSign.Visible && !adminPasswordErrorSign.Visible;
+        }
+
+        /// <summary>
+        /// Once no sign shows, the connection test is started anew on a new timer, since the tick
+        /// disposes the one it ran on.
+        /// </summary>
         void UpdateNextButton()
         {
+            if (NextOk())
+            {
+                mysqlConnectionVerificationTimer.Dispose();
+                mysqlConnectionVerificationTimer = new Timer(components) { Interval = 1000 };
+                mysqlConnectionVerificationTimer.Tick += mysqlConnectionVerificationTimer_Tick;
+                mysqlConnectionVerificationTimer.Start();
+            }
+            UpdateButtons();
         }
 
         bool CheckConnection()

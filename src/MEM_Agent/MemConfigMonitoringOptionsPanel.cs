@@ -27,6 +27,9 @@ namespace WexInstaller.Plugins.MEM_Agent
 
     private void UpdateOptionalPages()
     {
+      foreach (var page in Controller.OptionalPages.Values)
+        page.PageVisible = hostAndDatabaseRadioButton.Checked;
+      UpdateButtons();
     }
 
     private void documentsLinkLabel_Click(object sender, EventArgs e)

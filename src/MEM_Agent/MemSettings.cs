@@ -19,7 +19,7 @@ namespace WexInstaller.Plugins.MEM_Agent
     [ControllerSetting("The agent username", "agent_user")]
     public string AgentUsername { get; set; }
 
-    [ControllerSetting("The agent password", "agent_pass", validationMethod: "CheckPass")]
+    [ControllerSetting("The agent password", "agent_pass", validationMethod: "CheckPassword")]
     public string AgentPassword { get; set; }
 
     [ControllerSetting("The MySQL Enterprise Monitor host", "mem_host")]

@@ -1285,6 +1285,12 @@ namespace WexInstaller.Plugins.Properties {
             }
         }
         
+        internal static string ServerCreateInnoDbClusterStep {
+            get {
+                return ResourceManager.GetString("ServerCreateInnoDbClusterStep", resourceCulture);
+            }
+        }
+        
         internal static string ServerCreateUsersStep {
             get {
                 return ResourceManager.GetString("ServerCreateUsersStep", resourceCulture);
@@ -1312,6 +1318,18 @@ namespace WexInstaller.Plugins.Properties {
         internal static string ServerInstanceInfoExecuteScriptsExecutionError {
             get {
                 return ResourceManager.GetString("ServerInstanceInfoExecuteScriptsExecutionError", resourceCulture);
+            }
+        }
+        
+        internal static string ServerInstanceInnoDbClusterType {
+            get {
+                return ResourceManager.GetString("ServerInstanceInnoDbClusterType", resourceCulture);
+            }
+        }
+        
+        internal static string ServerInstanceStandaloneType {
+            get {
+                return ResourceManager.GetString("ServerInstanceStandaloneType", resourceCulture);
             }
         }
         

@@ -244,7 +244,7 @@ namespace WexInstaller.Plugins.Router
         portTip.SetToolTip(errorSign, Resources.ServerConfigInvalidPort);
         port = 0;
       }
-      else if (validateIsNotInUse && !Utilities.PortIsAvailable(port))
+      else if (validateIsNotInUse && !Core.Utilities.PortIsAvailable(port))
       {
         port = 0;
         portTip.SetToolTip(errorSign, Resources.ServerConfigPortInUse);

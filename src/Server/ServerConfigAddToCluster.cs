@@ -80,9 +80,9 @@ namespace WexInstaller.Plugins.Server
       _controller.Settings.InnoDbClusterPassword = string.Empty;
 
       // The one password box is passed as both arguments.
-      switch (Utilities.CheckPasswords(pwd1, pwd1))
+      switch (Core.Utilities.CheckPasswords(pwd1, pwd1))
       {
-        case PasswordCheckResult.NoPassword:
+        case PasswordCheckResult.TooShort:
           rootPwdErrorSign.Visible = true;
           rootPwdTip.SetToolTip(rootPwdErrorSign, Resources.ServerConfigPasswordNotGoodEnough);
           rootPwdMinLenLabel.Visible = true;
@@ -149,7 +149,7 @@ namespace WexInstaller.Plugins.Server
         portTip.SetToolTip(errorSign, Resources.ServerConfigInvalidPort);
         result = 0;
       }
-      else if (validateIsNotInUse && !Utilities.PortIsAvailable(result))
+      else if (validateIsNotInUse && !Core.Utilities.PortIsAvailable(result))
       {
         result = 0;
         portTip.SetToolTip(errorSign, Resources.ServerConfigPortInUse);

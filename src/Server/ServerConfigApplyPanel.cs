@@ -1,3 +1,4 @@
+using WexInstaller.Core;
 using WexInstaller.Core.Controllers;
 
 namespace WexInstaller.Plugins.Server

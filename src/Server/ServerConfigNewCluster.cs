@@ -5,7 +5,7 @@ using WexInstaller.Core.Enums;
 
 namespace WexInstaller.Plugins.Server
 {
-  public class ServerConfigNewCluster : ConfigWizardPage
+  public partial class ServerConfigNewCluster : ConfigWizardPage
   {
     private readonly ServerConfigurationController _controller;
 
@@ -81,7 +81,7 @@ namespace WexInstaller.Plugins.Server
       // and NextOk refuses to continue.
       _controller.Settings.InnoDbClusterPassword = string.Empty;
 
-      switch (Utilities.CheckPasswords(password, repeat))
+      switch (Core.Utilities.CheckPasswords(password, repeat))
       {
         case PasswordCheckResult.TooShort:
           RootPwdErrorSign.Visible = true;

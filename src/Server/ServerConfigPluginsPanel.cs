@@ -81,7 +81,7 @@ namespace WexInstaller.Plugins.Server
           portTip.SetToolTip(xProtocolPortErrorSign, Resources.ServerConfigInvalidPort);
           port = 0;
         }
-        else if (!Utilities.PortIsAvailable(port))
+        else if (!Core.Utilities.PortIsAvailable(port))
         {
           // During an upgrade, the previous server may still be holding its port. So an in-use
           // port that equals the old X Protocol port still counts as valid.
@@ -111,7 +111,7 @@ namespace WexInstaller.Plugins.Server
       }
       else
       {
-        Utilities.FindNextAvailablePort(port);
+        Core.Utilities.FindNextAvailablePort(port);
         xProtocolPortErrorSign.Visible = false;
         Wizard.UpdateButtons();
       }
@@ -120,7 +120,7 @@ namespace WexInstaller.Plugins.Server
     private void enterpriseFirewallLinkLabel_LinkClicked(object sender,
         LinkLabelLinkClickedEventArgs e)
     {
-      Utilities.OpenBrowser("http://dev.mysql.com/doc/refman/5.7/en/document-store.html");
+      Core.Utilities.OpenBrowser("http://dev.mysql.com/doc/refman/5.7/en/document-store.html");
     }
 
     private void xProtocolCheckBox_CheckedChanged(object sender, EventArgs e)

@@ -81,7 +81,7 @@ namespace  WexInstaller.Plugins.Server
 
       switch (Core.Utilities.CheckPasswords(root, repeat))
       {
-        case PasswordCheckResult.IsTooShort:
+        case PasswordCheckResult.TooShort:
           RootPwdErrorSign.Visible = true;
           rootPwdTip.SetToolTip(RootPwdErrorSign, Resources.ServerConfigPasswordNotGoodEnough);
 
@@ -90,13 +90,13 @@ namespace  WexInstaller.Plugins.Server
           RootPwdMinLenLabel.BringToFront();
           break;
 
-        case PasswordCheckResult.DoNotMatch:
+        case PasswordCheckResult.NotMatching:
           RootPwdMinLenLabel.SendToBack();
           RootPwdErrorSign.Visible = true;
           rootPwdTip.SetToolTip(RootPwdErrorSign, Resources.ServerConfigPasswordsDoNotMatch);
           break;
 
-        case PasswordCheckResult.Ok:
+        case PasswordCheckResult.Match:
           _rootPasswordOk = true;
           RootPwdMinLenLabel.SendToBack();
           _controller.Settings.InnoDbClusterPassword = root;

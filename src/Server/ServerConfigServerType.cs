@@ -8,7 +8,6 @@ using WexInstaller.Core.Classes;
 using WexInstaller.Core.Controllers;
 using WexInstaller.Core.Enums;
 using WexInstaller.Plugins.Properties;
-using WexInstaller.Plugins.Server.Controls;
 
 namespace WexInstaller.Plugins.Server
 {

@@ -55,12 +55,12 @@ namespace WexInstaller.Plugins.Server
       // as they were.
       if (radioMySQLClassic.Checked)
       {
-        _controller.Settings.InnoDbClusterType = Core.Enums.InnoDbClusterType.StandardMySQLServer;
+        _controller.Settings.InnoDbClusterType = Core.Enums.InnoDbClusterType.None;
         DisplayOtherServerConfigPanels(true);
       }
       else if (radioSandbox.Checked)
       {
-        _controller.Settings.InnoDbClusterType = Core.Enums.InnoDbClusterType.InnoDbClusterSandbox;
+        _controller.Settings.InnoDbClusterType = Core.Enums.InnoDbClusterType.Sandbox;
         DisplayOtherServerConfigPanels(false);
 
         if (advancePage != null)

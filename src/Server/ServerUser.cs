@@ -18,7 +18,7 @@ namespace WexInstaller.Plugins.Server
     public string WindowsSecurityTokenList;
     public Role UserRole;
     public ServerAuthorizationType AuthType;
-    public ServerProductConfigurationController Controller;
+    public ServerConfigurationController Controller;
 
     public ServerUser()
     {

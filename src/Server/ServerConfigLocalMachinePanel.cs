@@ -1,0 +1,8 @@
+using WexInstaller.Core;
+
+namespace WexInstaller.Plugins.Server
+{
+  public class ServerConfigLocalMachinePanel : ConfigWizardPage
+  {
+  }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the installer host's core library (WexInstaller.Core), which is not part of this project.
+namespace WexInstaller.Core.Enums
+{
+  public enum ServerAuthorizationType
+  {
+    None,
+    Windows,
+    MySQL
+  }
+}
