@@ -116,7 +116,7 @@ namespace WexInstaller.Core
         }
         catch (Exception e)
         {
-          Logger.LogError(e.ToString());
+          Logger.LogError(e.Message);
           AddStatus("Step failed: " + step.Description + ": " + e.Message);
           AddStatus("Configuration failed.");
           return false;
