@@ -59,7 +59,7 @@ namespace WexInstaller.Plugins.Tests
 
     public static void Close(Wizard wizard)
     {
-      wizard.FindForm().Dispose();
+      wizard.FindForm()?.Dispose();
       Pump();
     }
 
@@ -119,7 +119,8 @@ namespace WexInstaller.Plugins.Tests
         {
           foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
           {
-            texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text).Append(box.Text)));
+            texts.Add(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box))
+              .Aggregate(box.Text, (text, field) => text + " " + field));
             box.Close();
           }
         };

@@ -83,15 +83,23 @@ namespace WexInstaller.Core
     {
       if (CurrentPage == null)
         return;
-      NextButton.Enabled = NextShown(_current, 1) >= 0 && CurrentPage.NextOk();
+      NextButton.Enabled = CurrentPage.NextOk();
+      NextButton.Text = NextShown(_current, 1) >= 0 ? "Next >" : "Finish";
       BackButton.Enabled = NextShown(_current, -1) >= 0;
     }
 
+    /// <summary>
+    /// Moves to the next page that can be shown; on the last page, closes the window.
+    /// </summary>
     public void Next()
     {
+      if (!CurrentPage.NextOk() || !CurrentPage.Next())
+        return;
       var next = NextShown(_current, 1);
-      if (next >= 0 && CurrentPage.NextOk() && CurrentPage.Next())
+      if (next >= 0)
         ShowPage(next);
+      else
+        FindForm()?.Close();
     }
 
     public void Back()
