@@ -71,6 +71,8 @@ namespace WexInstaller.Plugins.Tests
         connection.Open();
         Assert.Equal(2L, new MySqlCommand("SELECT COUNT(*) FROM wexsample.city", connection).ExecuteScalar());
       }
+      wizard.BackButton.PerformClick();
+      Assert.Single(Instances(page).Items);
       Host.Close(wizard);
     }
 

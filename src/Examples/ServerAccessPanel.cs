@@ -204,8 +204,7 @@ namespace WexInstaller.Plugins.Examples
                             p.NormalizedVersion.Major == installedNormalizedVersion.Major &&
                             p.NormalizedVersion.Minor == installedNormalizedVersion.Minor));
 
-            if (_serverInstances == null)
-                _serverInstances = new List<ServerInstance>();
+            _serverInstances = new List<ServerInstance>();
             foreach (var installedPackage in installedServerPackages)
             {
                 // A server product's controller must be a ServerConfigurationController; the cast
