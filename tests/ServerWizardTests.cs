@@ -231,6 +231,10 @@ namespace WexInstaller.Plugins.Tests
         Assert.True(sign.Visible);
         port.Text = busyPort.ToString();
         Assert.True(sign.Visible);
+        Assert.False(wizard.NextButton.Enabled);
+        Host.Get<CheckBox>(page, "enableXProtocolCheckBox").Checked = false;
+        Assert.True(wizard.NextButton.Enabled);
+        Host.Get<CheckBox>(page, "enableXProtocolCheckBox").Checked = true;
         port.Text = "33161";
         Assert.False(sign.Visible);
         Assert.Equal(33161, controller.Settings.MysqlXPort);

@@ -138,11 +138,12 @@ namespace WexInstaller.Plugins.Server
       xProtocolOpenFirewallCheckBox.Enabled = show;
       xProtocolOpenFirewallCheckBox.Checked = show;
       _settings.Plugins.Enable("mysqlx", show);
+      Wizard.UpdateButtons();
     }
 
     public override bool NextOk()
     {
-      return (true);
+      return !enableXProtocolCheckBox.Checked || !xProtocolPortErrorSign.Visible;
     }
 
     private void xProtocolOpenFirewallCheckBox_CheckedChanged(object sender, EventArgs e)
