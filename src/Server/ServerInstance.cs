@@ -118,7 +118,7 @@ namespace WexInstaller.Plugins.Server
       if (!Core.Utilities.PortIsAvailable(Port))
       {
         if (!startInAnyPort)
-          throw new Exception(String.Format(Resources.ServerConfigPortInUse, Port));
+          throw new Exception(Resources.ServerConfigPortInUse);
         Port = Core.Utilities.FindNextAvailablePort(Port);
       }
 
