@@ -39,9 +39,9 @@ namespace WexInstaller.Plugins.Tests
       var database = Assert.IsType<MemConfigMonitoredDBOptionsPanel>(wizard.CurrentPage);
       var status = Host.Get<Label>(database, "connectionStatusOutputLabel");
       Fill(database, "127.0.0.1", Host.MySqlPort.ToString(), "root", "wrong");
-      Assert.True(Host.PumpUntil(() => status.Text == "Connection failed"), status.Text);
+      Assert.True(Host.PumpUntil(() => status.Text == "Failed"), status.Text);
       Host.Get<TextBox>(database, "adminPasswordTextBox").Text = Host.MySqlPassword;
-      Assert.True(Host.PumpUntil(() => status.Text == "Connection succeeded"), status.Text);
+      Assert.True(Host.PumpUntil(() => status.Text == "Success"), status.Text);
       Host.Get<TextBox>(database, "monitorGroupTextBox").Text = "web";
       Host.Next(wizard);
       Assert.Equal(("127.0.0.1", Host.MySqlPort.ToString(), "root", Host.MySqlPassword, "web"),

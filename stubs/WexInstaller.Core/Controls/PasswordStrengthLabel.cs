@@ -6,6 +6,11 @@ namespace WexInstaller.Core.Controls
 {
   public class PasswordStrengthLabel : Label
   {
+    public PasswordStrengthLabel()
+    {
+      AutoSize = true;
+    }
+
     /// <summary>
     /// Shows the strength of an acceptable password, from its length and kinds of characters;
     /// shows nothing for one that is not acceptable.
