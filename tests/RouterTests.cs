@@ -31,7 +31,6 @@ namespace WexInstaller.Plugins.Tests
       var page = Assert.IsType<RouterConfigurationPanel>(wizard.CurrentPage);
       var hostname = Host.Get<TextBox>(page, "textBoxHostname");
       Assert.False(hostname.Enabled);
-      Assert.False(wizard.NextButton.Enabled);
 
       Host.Get<CheckBox>(page, "checkBoxConfigureCluster").Checked = true;
       Assert.True(hostname.Enabled);
@@ -49,6 +48,18 @@ namespace WexInstaller.Plugins.Tests
         "--conf-set-option=routing:bootstrap_ro.bind_port=6501 --conf-set-option=routing:bootstrap_x_rw.bind_port=6502 " +
         "--conf-set-option=routing:bootstrap_x_ro.bind_port=6503", wizard.StatusText);
       Assert.Contains("Configuration completed successfully.", wizard.StatusText);
+      Host.Close(wizard);
+    }
+
+    [Fact]
+    public void AnUnconfiguredNewRouterFinishesWithoutSteps()
+    {
+      var wizard = ShowRouter();
+      var form = wizard.FindForm();
+      Assert.Equal("Finish", wizard.NextButton.Text);
+      Assert.Empty(Host.Find("mysql-router").Controller.ConfigSteps);
+      Host.Next(wizard);
+      Assert.False(form.Visible);
       Host.Close(wizard);
     }
 

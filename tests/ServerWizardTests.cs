@@ -172,6 +172,10 @@ namespace WexInstaller.Plugins.Tests
       Assert.False(wizard.NextButton.Enabled);
       Host.Get<TextBox>(addPage, "PortTextBox").Text = "3320";
       Assert.True(wizard.NextButton.Enabled);
+      Host.Get<TextBox>(addPage, "SeedInstanceAddressTextBox").Text = "";
+      Assert.False(wizard.NextButton.Enabled);
+      Host.Get<TextBox>(addPage, "SeedInstanceAddressTextBox").Text = "seed.example";
+      Assert.True(wizard.NextButton.Enabled);
 
       Host.Next(wizard);
       Host.Next(wizard);

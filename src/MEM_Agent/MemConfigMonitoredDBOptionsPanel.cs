@@ -110,11 +110,14 @@ namespace WexInstaller.Plugins.MEM_Agent
                 // cannot open that schema, even when the login itself is accepted.
                 builder["database"] = "mysql";
                 builder["password"] = adminPasswordTextBox.Text;
-                MySql.Data.MySqlClient.MySqlConnection con = new MySql.Data.MySqlClient.MySqlConnection(builder.ConnectionString);
-                // Open is the whole test: any failure (unreachable host, bad credentials,
-                // non-numeric port) throws and leaves connectionSuccess false. The opened
-                // connection is not closed here.
-                con.Open();
+                // Not pooled, so that closing the test connection ends its session on the server.
+                builder["pooling"] = false;
+                using (MySql.Data.MySqlClient.MySqlConnection con = new MySql.Data.MySqlClient.MySqlConnection(builder.ConnectionString))
+                {
+                    // Open is the whole test: any failure (unreachable host, bad credentials,
+                    // non-numeric port) throws and leaves connectionSuccess false.
+                    con.Open();
+                }
                 connectionSuccess = true;
             }
             catch (Exception e)

@@ -107,8 +107,9 @@ namespace WexInstaller.Plugins.Router
 
     public override bool NextOk()
     {
-      // Next is allowed only when no field is empty and no port error sign is visible.
-      return !(string.IsNullOrEmpty(textBoxPort.Text) || (string.IsNullOrEmpty(textBoxHostname.Text) || string.IsNullOrEmpty(textBoxUser.Text)) | string.IsNullOrEmpty(textBoxPass.Text) | portErrorSign.Visible | portClassicRwErrorSign.Visible | portClassicRoErrorSign.Visible | portXprotocolRwErrorSign.Visible | portXprotocolRoErrorSign.Visible);
+      // A router left unconfigured has nothing to validate. Otherwise Next is allowed only when
+      // no field is empty and no port error sign is visible.
+      return !checkBoxConfigureCluster.Checked || !(string.IsNullOrEmpty(textBoxPort.Text) || (string.IsNullOrEmpty(textBoxHostname.Text) || string.IsNullOrEmpty(textBoxUser.Text)) | string.IsNullOrEmpty(textBoxPass.Text) | portErrorSign.Visible | portClassicRwErrorSign.Visible | portClassicRoErrorSign.Visible | portXprotocolRwErrorSign.Visible | portXprotocolRoErrorSign.Visible);
     }
 
     private void checkBoxConfigureCluster_CheckedChanged(object sender, EventArgs e)

@@ -106,6 +106,7 @@ namespace WexInstaller.Plugins.Server
     private void TextBox_TextChanged(object sender, EventArgs e)
     {
       ValidateEntries();
+      UpdateSettings();
     }
 
     private void TextBoxPassword_TextChanged(object sender, EventArgs e)
