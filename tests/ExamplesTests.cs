@@ -20,14 +20,16 @@ namespace WexInstaller.Plugins.Tests
       $"<package name='MySQL Samples and Examples' key='examples' version='8.0.36' installed='true'><value name='Sample Databases'>{samples}</value></package>";
 
     /// <summary>
-    /// A sample whose data script sorts before its schema script by name.
+    /// A sample whose data script sorts before its schema script by name, and whose schema script
+    /// defines a trigger between DELIMITER lines.
     /// </summary>
     private static string Samples()
     {
       var samples = Host.TempFolder();
       var sample = Directory.CreateDirectory(Path.Combine(samples, "wexsample")).FullName;
       File.WriteAllText(Path.Combine(sample, "wexsample-schema.sql"),
-        "DROP DATABASE IF EXISTS wexsample; CREATE DATABASE wexsample; CREATE TABLE wexsample.city (id INT PRIMARY KEY, name VARCHAR(40));");
+        "DROP DATABASE IF EXISTS wexsample; CREATE DATABASE wexsample; CREATE TABLE wexsample.city (id INT PRIMARY KEY, name VARCHAR(40));\n" +
+        "DELIMITER ;;\nCREATE TRIGGER wexsample.city_name BEFORE INSERT ON wexsample.city FOR EACH ROW BEGIN\n  SET NEW.name = UPPER(NEW.name);\nEND ;;\nDELIMITER ;\n");
       File.WriteAllText(Path.Combine(sample, "wexsample-data.sql"), "INSERT INTO wexsample.city VALUES (1, 'Lisbon'), (2, 'Oslo');");
       return samples;
     }
@@ -69,7 +71,7 @@ namespace WexInstaller.Plugins.Tests
       using (var connection = new MySqlConnection($"Server=127.0.0.1;Port={Host.MySqlPort};User ID=root;Password={Host.MySqlPassword}"))
       {
         connection.Open();
-        Assert.Equal(2L, new MySqlCommand("SELECT COUNT(*) FROM wexsample.city", connection).ExecuteScalar());
+        Assert.Equal("LISBON,OSLO", new MySqlCommand("SELECT GROUP_CONCAT(name ORDER BY id) FROM wexsample.city", connection).ExecuteScalar());
       }
       wizard.BackButton.PerformClick();
       Assert.Single(Instances(page).Items);
@@ -136,8 +138,13 @@ namespace WexInstaller.Plugins.Tests
       Assert.Null(SampleDatabaseInfo.GetSampleDatabasesInfo(Host.TempFolder()));
       Host.Load(Server("8.0.35", Host.MySqlPort, Host.MySqlPassword), Examples(Host.TempFolder()));
       var wizard = Host.Show("examples");
-      wizard.Execute();
+      Host.Get<TextBox>(wizard.CurrentPage, "ExistingUserTextBox").Text = "root";
+      Host.Get<TextBox>(wizard.CurrentPage, "ExistingRootPasswordTextBox").Text = Host.MySqlPassword;
+      Check(wizard.CurrentPage);
+      Host.Next(wizard);
+      wizard.ExecuteButton.PerformClick();
       Assert.Contains("No sample databases were found to install.", wizard.StatusText);
+      Assert.Contains("Configuration completed successfully.", wizard.StatusText);
       Host.Close(wizard);
     }
   }

@@ -89,7 +89,7 @@ namespace WexInstaller.Plugins.Examples
       foreach (ServerInstance instance in ServerInstances)
       {
         ReportStatus(Environment.NewLine + String.Format(Resources.ConfigInfoCreatingExamplesData, instance.NameWithVersion, instance.Port));
-        foreach (SampleDatabaseInfo sampleDatabase in _databasesToInstall)
+        foreach (SampleDatabaseInfo sampleDatabase in _databasesToInstall ?? new List<SampleDatabaseInfo>())
           sampleDatabase.Install(instance);
       }
     }

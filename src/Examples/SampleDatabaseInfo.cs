@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using MySqlConnector;
 using WexInstaller.Plugins.Properties;
 using WexInstaller.Plugins.Server;
@@ -62,8 +64,11 @@ namespace WexInstaller.Plugins.Examples
         {
           try
           {
-            using (var command = new MySqlCommand(File.ReadAllText(script), connection) { CommandTimeout = 0 })
-              command.ExecuteNonQuery();
+            foreach (var text in Commands(File.ReadAllLines(script)))
+            {
+              using (var command = new MySqlCommand(text, connection) { CommandTimeout = 0 })
+                command.ExecuteNonQuery();
+            }
           }
           catch (MySqlException e)
           {
@@ -71,6 +76,40 @@ namespace WexInstaller.Plugins.Examples
           }
         }
       }
+    }
+
+    /// <summary>
+    /// Splits a script as the mysql client reads it: a line "DELIMITER x" sets the delimiter; the
+    /// text under ";" goes as one command, and under any other delimiter each statement ending in
+    /// it goes as one command.
+    /// </summary>
+    private static IEnumerable<string> Commands(string[] lines)
+    {
+      var delimiter = ";";
+      var command = new StringBuilder();
+      foreach (var line in lines.Select(l => l.TrimEnd()))
+      {
+        var delimiterLine = Regex.Match(line, @"^\s*DELIMITER\s+(\S+)$", RegexOptions.IgnoreCase);
+        if (delimiterLine.Success)
+        {
+          delimiter = delimiterLine.Groups[1].Value;
+        }
+        else if (delimiter != ";" && line.EndsWith(delimiter))
+        {
+          command.AppendLine(line.Substring(0, line.Length - delimiter.Length));
+        }
+        else
+        {
+          command.AppendLine(line);
+          continue;
+        }
+
+        if (command.ToString().Trim().Length > 0)
+          yield return command.ToString();
+        command.Clear();
+      }
+      if (command.ToString().Trim().Length > 0)
+        yield return command.ToString();
     }
   }
 }
