@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using WexInstaller.Core;
+using WexInstaller.Core.Controllers;
 
 namespace WexInstaller.Example
 {
@@ -43,17 +45,34 @@ namespace WexInstaller.Example
       }
 
       if (Utilities.RunningOnConsole())
-      {
         Console.WriteLine("No display: the wizard of " + chosen.Product.Name + " is not shown.");
-        return 0;
+      else
+      {
+        var wizard = new Wizard(chosen.Controller);
+        if (wizard.Pages.Count > 0)
+        {
+          var form = new Form { Text = chosen.Product.Name, ClientSize = wizard.Size };
+          form.Controls.Add(wizard);
+          form.Shown += (s, e) => wizard.Start();
+          Application.Run(form);
+        }
       }
 
-      var wizard = new Wizard(chosen.Controller);
-      var form = new Form { Text = chosen.Product.Name, ClientSize = wizard.Size };
-      form.Controls.Add(wizard);
-      form.Shown += (s, e) => wizard.Start();
-      Application.Run(form);
+      PrintSettings(chosen.Controller.ProductSettings);
       return 0;
+    }
+
+    /// <summary>
+    /// Prints what the host hands on to the installation: one key=value line a keyed setting.
+    /// </summary>
+    private static void PrintSettings(ControllerSettings settings)
+    {
+      foreach (var property in settings?.GetType().GetProperties() ?? new PropertyInfo[0])
+      {
+        var setting = property.GetCustomAttribute<ControllerSettingAttribute>();
+        if (setting != null)
+          Console.WriteLine(setting.Key + "=" + property.GetValue(settings));
+      }
     }
   }
 }

@@ -33,7 +33,7 @@ namespace WexInstaller.Core
         var package = new Package
         {
           Product = new Product { Name = (string)element.Attribute("name"), IsServerProduct = (bool?)element.Attribute("server") ?? false },
-          NormalizedVersion = new Version((string)element.Attribute("version")),
+          NormalizedVersion = Normalize((string)element.Attribute("version")),
           Architecture = (string)element.Attribute("architecture") ?? "x64",
           IsInstalled = upgrade || ((bool?)element.Attribute("installed") ?? false),
           InstallLocation = (string)element.Attribute("location")
@@ -61,6 +61,17 @@ namespace WexInstaller.Core
     {
       return ToBeInstalled.Concat(InstalledPackages).FirstOrDefault(p => p.Controller != null &&
         p.Controller.GetType().GetCustomAttribute<ProductConfigurationAttribute>().Key == productKey);
+    }
+
+    /// <summary>
+    /// Fills a missing minor or build number with 0, so that "1.5" is 1.5.0.
+    /// </summary>
+    private static Version Normalize(string version)
+    {
+      var parts = version.Split('.').ToList();
+      while (parts.Count < 3)
+        parts.Add("0");
+      return new Version(string.Join(".", parts));
     }
 
     private static Type FindController(Assembly plugins, string key)
