@@ -261,14 +261,15 @@ namespace WexInstaller.Plugins.Examples
 
         /// <summary>
         /// Any change to the selection or credentials invalidates the last Check; Check then needs
-        /// both a non-blank user and password.
+        /// a checked instance and both a non-blank user and password.
         /// </summary>
         void ResetCredentialsCheckStatus()
         {
             _connectionSuccessCount = 0;
             panelResults.Visible = false;
             UpdateButtons();
-            CheckButton.Enabled = (ExistingUserTextBox.Text.Trim().Length > 0) &&
+            CheckButton.Enabled = CompatibleServersListView.CheckedItems.Count > 0 &&
+                                  (ExistingUserTextBox.Text.Trim().Length > 0) &&
                                   (ExistingRootPasswordTextBox.Text.Trim().Length > 0);
         }
 

@@ -471,7 +471,7 @@ namespace WexInstaller.Plugins.MEM_Agent
 			// 
 			this.monitorGroupTextBox.Location = new System.Drawing.Point(118, 113);
 			this.monitorGroupTextBox.Name = "monitorGroupTextBox";
-			this.monitorGroupTextBox.PasswordChar = '●';
+			this.monitorGroupTextBox.PasswordChar = '\0';
 			this.monitorGroupTextBox.Size = new System.Drawing.Size(149, 21);
 			this.monitorGroupTextBox.TabIndex = 53;
 			// 

@@ -17,12 +17,12 @@ namespace WexInstaller.Plugins.Server
     public ServerConfigAddToCluster(ServerConfigurationController controller)
     {
       InitializeComponent();
-      Caption = Resources.ServerConfigServerTypeTitle;
+      Caption = Resources.ServerConfigNewInnoDBClusterTitle;
       _controller = controller;
 
       // All three fields point to one ToolTip, so the delays set below apply to the port and
       // password tips too.
-      portTip = rootPwdTip = formToolTip = new ToolTip();
+      portTip = rootPwdTip = formToolTip = new ToolTip(components = new Container());
       // 30000 ms keeps a tip up for 30 seconds; zero delays show it at once.
       formToolTip.AutoPopDelay = 30000;
       formToolTip.InitialDelay = 0;

@@ -129,7 +129,7 @@ namespace WexInstaller.Plugins.Server
       this.label1.Size = new System.Drawing.Size(121, 13);
       this.label1.TabIndex = 12;
       this.label1.Text = "Configuration failed.  ";
-      this.label1.Visible = false;
+      this.label1.Visible = true;
       // 
       // labelSuccess
       // 

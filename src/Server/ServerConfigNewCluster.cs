@@ -12,11 +12,11 @@ namespace WexInstaller.Plugins.Server
     public ServerConfigNewCluster(ServerConfigurationController controller)
     {
       InitializeComponent();
-      Caption = Properties.Resources.ServerConfigServerTypeTitle;
+      Caption = Properties.Resources.ServerConfigNewInnoDBClusterTitle;
       _controller = controller;
       // Both fields hold the same ToolTip, so the error text set on RootPwdErrorSign later
       // replaces the text set here.
-      rootPwdTip = formToolTip = new ToolTip();
+      rootPwdTip = formToolTip = new ToolTip(components = new System.ComponentModel.Container());
       formToolTip.AutoPopDelay = 30000;
       formToolTip.InitialDelay = 0;
       formToolTip.ReshowDelay = 0;

@@ -21,7 +21,7 @@ namespace  WexInstaller.Plugins.Server
 
       _controller = controller;
 
-      rootPwdTip = new ToolTip();
+      rootPwdTip = new ToolTip(components);
       rootPwdTip.SetToolTip(RootPwdErrorSign, Resources.ServerConfigPasswordsDoNotMatch);
 
       PageVisible = false;
