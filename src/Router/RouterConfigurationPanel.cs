@@ -78,8 +78,8 @@ namespace WexInstaller.Plugins.Router
         textBoxPass.Clear();
         textBoxClassicRwPort.Text = settings.ClassicRwPort.ToString();
         textBoxClassicRoPort.Text = settings.ClassicRoPort.ToString();
-        textBoxXprotocolRwPort.Text = settings.XprotocoRwPort.ToString();
-        textBoxXprotocolRoPort.Text = settings.XprotocoRoPort.ToString();
+        textBoxXprotocolRwPort.Text = settings.XprotocolRwPort.ToString();
+        textBoxXprotocolRoPort.Text = settings.XprotocolRoPort.ToString();
       }
       UpdateButtons();
       base.Activate();
@@ -99,8 +99,8 @@ namespace WexInstaller.Plugins.Router
       // The read-only classic port is capped at MAX_VALID_PORT+1 and the X RW port at
       // MAX_VALID_PORT+2. The X RO port uses the default 65535.
       settings.ClassicRoPort = ValidatePort(textBoxClassicRoPort.Text.Trim(), portClassicRoErrorSign, MAX_VALID_PORT+1);
-      settings.XprotocoRwPort = ValidatePort(textBoxXprotocolRwPort.Text.Trim(), portXprotocolRwErrorSign, MAX_VALID_PORT+2);
-      settings.XprotocoRoPort = ValidatePort(textBoxXprotocolRoPort.Text.Trim(), portXprotocolRoErrorSign);
+      settings.XprotocolRwPort = ValidatePort(textBoxXprotocolRwPort.Text.Trim(), portXprotocolRwErrorSign, MAX_VALID_PORT+2);
+      settings.XprotocolRoPort = ValidatePort(textBoxXprotocolRoPort.Text.Trim(), portXprotocolRoErrorSign);
 
       return base.Next();
     }
@@ -194,13 +194,13 @@ namespace WexInstaller.Plugins.Router
 
     private void textBoxXprotocolRoPort_TextChanged(object sender, EventArgs e)
     {
-      _controller.Settings.XprotocoRoPort = ValidatePort(textBoxXprotocolRoPort.Text.Trim(), portXprotocolRoErrorSign);
+      _controller.Settings.XprotocolRoPort = ValidatePort(textBoxXprotocolRoPort.Text.Trim(), portXprotocolRoErrorSign);
       UpdateButtons();
     }
 
     private void textBoxXprotocolRwPort_TextChanged(object sender, EventArgs e)
     {
-      _controller.Settings.XprotocoRwPort = ValidatePort(textBoxXprotocolRwPort.Text.Trim(), portXprotocolRwErrorSign, MAX_VALID_PORT+2);
+      _controller.Settings.XprotocolRwPort = ValidatePort(textBoxXprotocolRwPort.Text.Trim(), portXprotocolRwErrorSign, MAX_VALID_PORT+2);
       UpdateButtons();
     }
 

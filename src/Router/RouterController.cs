@@ -50,8 +50,8 @@ namespace WexInstaller.Plugins.Router
         $"{Uri.EscapeDataString(Settings.Username)}:{Uri.EscapeDataString(Settings.Password ?? String.Empty)}@{Settings.Uri}:{Settings.Port}",
         $"--conf-set-option=routing:bootstrap_rw.bind_port={Settings.ClassicRwPort}",
         $"--conf-set-option=routing:bootstrap_ro.bind_port={Settings.ClassicRoPort}",
-        $"--conf-set-option=routing:bootstrap_x_rw.bind_port={Settings.XprotocoRwPort}",
-        $"--conf-set-option=routing:bootstrap_x_ro.bind_port={Settings.XprotocoRoPort}"
+        $"--conf-set-option=routing:bootstrap_x_rw.bind_port={Settings.XprotocolRwPort}",
+        $"--conf-set-option=routing:bootstrap_x_ro.bind_port={Settings.XprotocolRoPort}"
       };
       ExternalTool.Run("mysqlrouter", arguments, ReportStatus);
     }

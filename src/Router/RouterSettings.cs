@@ -40,10 +40,10 @@ namespace WexInstaller.Plugins.Router
 
     [ControllerSetting("The X Protocol read/write port", "x_rw_port")]
     [DefaultValue(6448)]
-    public int XprotocoRwPort { get; set; }
+    public int XprotocolRwPort { get; set; }
 
     [ControllerSetting("The X Protocol read only port", "x_ro_port")]
     [DefaultValue(6449)]
-    public int XprotocoRoPort { get; set; }
+    public int XprotocolRoPort { get; set; }
   }
 }
