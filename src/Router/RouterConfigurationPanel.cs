@@ -109,7 +109,7 @@ namespace WexInstaller.Plugins.Router
     {
       // A router left unconfigured has nothing to validate. Otherwise Next is allowed only when
       // no field is empty and no port error sign is visible.
-      return !checkBoxConfigureCluster.Checked || !(string.IsNullOrEmpty(textBoxPort.Text) || (string.IsNullOrEmpty(textBoxHostname.Text) || string.IsNullOrEmpty(textBoxUser.Text)) | string.IsNullOrEmpty(textBoxPass.Text) | portErrorSign.Visible | portClassicRwErrorSign.Visible | portClassicRoErrorSign.Visible | portXprotocolRwErrorSign.Visible | portXprotocolRoErrorSign.Visible);
+      return !checkBoxConfigureCluster.Checked || !(string.IsNullOrEmpty(textBoxPort.Text) || string.IsNullOrEmpty(textBoxHostname.Text) || string.IsNullOrEmpty(textBoxUser.Text) || string.IsNullOrEmpty(textBoxPass.Text) || portErrorSign.Visible || portClassicRwErrorSign.Visible || portClassicRoErrorSign.Visible || portXprotocolRwErrorSign.Visible || portXprotocolRoErrorSign.Visible);
     }
 
     private void checkBoxConfigureCluster_CheckedChanged(object sender, EventArgs e)
@@ -240,7 +240,7 @@ namespace WexInstaller.Plugins.Router
       {
         portTip.SetToolTip(errorSign, Resources.ServerConfigInvalidPort);
       }
-      else if ((port < 80 || port > maxPortValue))
+      else if (port < 80 || port > maxPortValue)
       {
         portTip.SetToolTip(errorSign, Resources.ServerConfigInvalidPort);
         port = 0;
