@@ -41,7 +41,7 @@ namespace WexInstaller.Plugins.Server
       slowTimeTextBox.Text = Settings.LongQueryTime.ToString();
       binLogTextBox.Text = Settings.BinLogFileNameBase;
       errorLogTextBox.Text = Settings.ErrorLogFileName;
-      ServerIdTextBox.Text = ((MySqlServerSettings)Settings).ServerId.ToString();
+      ServerIdTextBox.Text = Settings.ServerId.ToString();
       base.Activate();
     }
 
@@ -73,7 +73,7 @@ namespace WexInstaller.Plugins.Server
       {
         serverId = 1;
       }
-      ((MySqlServerSettings)Settings).ServerId = serverId;
+      Settings.ServerId = serverId;
       // File names are saved even when their log is unchecked, so a path typed earlier survives
       // toggling the log off.
       Settings.EnableGeneralLog = generalLogCheckBox.Checked;
@@ -89,25 +89,25 @@ namespace WexInstaller.Plugins.Server
 
     private void generalLogCheckBox_CheckedChanged(object sender, System.EventArgs e)
     {
-      generalFilePathLabel.ForeColor = ((generalLogCheckBox.Checked ? EnabledForeColor : DisabledForeColor));
+      generalFilePathLabel.ForeColor = generalLogCheckBox.Checked ? EnabledForeColor : DisabledForeColor;
       generalLogTextBox.Enabled = generalLogCheckBox.Checked;
       generalLogButton.Enabled = generalLogCheckBox.Checked;
     }
 
     private void slowLogCheckBox_CheckedChanged(object sender, System.EventArgs e)
     {
-      slowLogFilePathLabel.ForeColor = ((slowLogCheckBox.Checked ? EnabledForeColor : DisabledForeColor));
+      slowLogFilePathLabel.ForeColor = slowLogCheckBox.Checked ? EnabledForeColor : DisabledForeColor;
       slowLogTextBox.Enabled = slowLogCheckBox.Checked;
       slowLogButton.Enabled = slowLogCheckBox.Checked;
       // The seconds field belongs to the slow log and is enabled and greyed together with its
       // path.
-      slowTimeLabel.ForeColor = ((slowLogCheckBox.Checked ? EnabledForeColor : DisabledForeColor));
+      slowTimeLabel.ForeColor = slowLogCheckBox.Checked ? EnabledForeColor : DisabledForeColor;
       slowTimeTextBox.Enabled = slowLogCheckBox.Checked;
     }
 
     private void binLogCheckBox_CheckedChanged(object sender, System.EventArgs e)
     {
-      binLogFilePathLabel.ForeColor = ((binLogCheckBox.Checked ? EnabledForeColor : DisabledForeColor));
+      binLogFilePathLabel.ForeColor = binLogCheckBox.Checked ? EnabledForeColor : DisabledForeColor;
       binLogTextBox.Enabled = binLogCheckBox.Checked;
       binLogButton.Enabled = binLogCheckBox.Checked;
     }
@@ -123,7 +123,7 @@ namespace WexInstaller.Plugins.Server
       saveLogFileDialog.Title = "Choose an error log file...";
       if (saveLogFileDialog.ShowDialog() == DialogResult.OK)
       {
-        this.errorLogTextBox.Text = saveLogFileDialog.FileName.ToString();
+        this.errorLogTextBox.Text = saveLogFileDialog.FileName;
       }
     }
 
@@ -136,7 +136,7 @@ namespace WexInstaller.Plugins.Server
       saveLogFileDialog.Title = "Choose a general log file...";
       if (saveLogFileDialog.ShowDialog() == DialogResult.OK)
       {
-        this.generalLogTextBox.Text = saveLogFileDialog.FileName.ToString();
+        this.generalLogTextBox.Text = saveLogFileDialog.FileName;
       }
     }
 
@@ -149,7 +149,7 @@ namespace WexInstaller.Plugins.Server
       saveLogFileDialog.Title = "Choose a slow query log file...";
       if (saveLogFileDialog.ShowDialog() == DialogResult.OK)
       {
-        this.slowLogTextBox.Text = saveLogFileDialog.FileName.ToString();
+        this.slowLogTextBox.Text = saveLogFileDialog.FileName;
       }
     }
 
@@ -164,7 +164,7 @@ namespace WexInstaller.Plugins.Server
       saveLogFileDialog.Title = "Choose a bin log file...";
       if (saveLogFileDialog.ShowDialog() == DialogResult.OK)
       {
-        this.binLogTextBox.Text = saveLogFileDialog.FileName.ToString();
+        this.binLogTextBox.Text = saveLogFileDialog.FileName;
       }
     }
 
