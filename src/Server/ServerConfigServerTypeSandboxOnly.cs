@@ -44,12 +44,12 @@ namespace WexInstaller.Plugins.Server
     {
       // The sandbox setup page is hidden on every call and shown again only when the sandbox
       // option is checked, so the result depends only on the current radio state.
-      var advancePage = _controller.Pages.Where(page => page is ServerConfigSandboxSetup)
-                                         .Select(page => page as ServerConfigSandboxSetup)
-                                         .FirstOrDefault();
+      var sandboxSetupPage = _controller.Pages.Where(page => page is ServerConfigSandboxSetup)
+                                              .Select(page => page as ServerConfigSandboxSetup)
+                                              .FirstOrDefault();
 
-      if (advancePage != null)
-        advancePage.PageVisible = false;
+      if (sandboxSetupPage != null)
+        sandboxSetupPage.PageVisible = false;
 
       // If neither option is checked, the cluster type and the other panels' visibility are left
       // as they were.
@@ -63,8 +63,8 @@ namespace WexInstaller.Plugins.Server
         _controller.Settings.InnoDbClusterType = Core.Enums.InnoDbClusterType.Sandbox;
         DisplayOtherServerConfigPanels(false);
 
-        if (advancePage != null)
-          advancePage.PageVisible = true;
+        if (sandboxSetupPage != null)
+          sandboxSetupPage.PageVisible = true;
       }
 
       Parent.Refresh();
