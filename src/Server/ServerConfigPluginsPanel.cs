@@ -117,7 +117,7 @@ namespace WexInstaller.Plugins.Server
       }
     }
 
-    private void enterpriseFirewallLinkLabel_LinkClicked(object sender,
+    private void xProtocolLinkLabel_LinkClicked(object sender,
         LinkLabelLinkClickedEventArgs e)
     {
       Core.Utilities.OpenBrowser("http://dev.mysql.com/doc/refman/5.7/en/document-store.html");
@@ -249,7 +249,7 @@ namespace WexInstaller.Plugins.Server
       this.xProtocolLinkLabel.TabIndex = 64;
       this.xProtocolLinkLabel.TabStop = true;
       this.xProtocolLinkLabel.Text = "Click here to view MySQL as a Document Store online documentation";
-      this.xProtocolLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.enterpriseFirewallLinkLabel_LinkClicked);
+      this.xProtocolLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.xProtocolLinkLabel_LinkClicked);
       // 
       // xProtocolTextPort
       // 
