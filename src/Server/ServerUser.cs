@@ -51,10 +51,10 @@ namespace WexInstaller.Plugins.Server
             string lowerValue = values[key].ToString().ToLower();
             // Roles match by ID ignoring case, e.g. "DBAdmin" matches a role with ID "dbadmin". A
             // missing role fails the whole block.
-            this.UserRole = controller.RolesDefined.Roles.Find((Role name) => { return name.ID.ToLower() == lowerValue; });
+            this.UserRole = controller.RolesDefined.Roles.Find((Role role) => { return role.ID.ToLower() == lowerValue; });
             if (this.UserRole == null)
             {
-              msg = "Unable to find role: " + (values[key].ToString());
+              msg = "Unable to find role: " + values[key].ToString();
               return false;
             }
             break;
@@ -63,7 +63,7 @@ namespace WexInstaller.Plugins.Server
             // default value.
             if (!System.Enum.TryParse(values[key].ToString(), true, out this.AuthType))
             {
-              msg = "Invalid server authentication type: " + (values[key].ToString());
+              msg = "Invalid server authentication type: " + values[key].ToString();
               return false;
             }
             break;
