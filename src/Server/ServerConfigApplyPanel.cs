@@ -9,7 +9,7 @@ namespace WexInstaller.Plugins.Server
   /// </summary>
   public class ServerConfigApplyPanel : WizardPage
   {
-    public ServerConfigApplyPanel(ProductConfigurationController c)
+    public ServerConfigApplyPanel(ProductConfigurationController controller)
     {
       InitializeComponent();
     }
