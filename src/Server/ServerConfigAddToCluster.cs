@@ -72,7 +72,7 @@ namespace WexInstaller.Plugins.Server
 
     private void CheckPasswords()
     {
-      string pwd1 = RootPasswordTextBox.Text;
+      string password = RootPasswordTextBox.Text;
       rootPwdMinLenLabel.Visible = false;
       rootPwdErrorSign.Visible = false;
       // The password is cleared first and restored only on Match, so any other result leaves it
@@ -80,7 +80,7 @@ namespace WexInstaller.Plugins.Server
       _controller.Settings.InnoDbClusterPassword = string.Empty;
 
       // The one password box is passed as both arguments.
-      switch (Core.Utilities.CheckPasswords(pwd1, pwd1))
+      switch (Core.Utilities.CheckPasswords(password, password))
       {
         case PasswordCheckResult.TooShort:
           rootPwdErrorSign.Visible = true;
@@ -90,7 +90,7 @@ namespace WexInstaller.Plugins.Server
           rootPwdMinLenLabel.BringToFront();
           break;
         case PasswordCheckResult.Match:
-          _controller.Settings.InnoDbClusterPassword = pwd1;
+          _controller.Settings.InnoDbClusterPassword = password;
           UpdateSettings();
           break;
       }
