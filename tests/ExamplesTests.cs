@@ -12,8 +12,8 @@ namespace WexInstaller.Plugins.Tests
 {
   public class ExamplesTests
   {
-    private static string Server(string version, int port, string rootPassword, string more = "", string location = "/usr", string dataDir = null) =>
-      $"<package name='MySQL Server' key='mysql-server' version='{version}' server='true' installed='true' location='{location}'>" +
+    private static string Server(string version, int port, string rootPassword, string more = "", string dataDir = null) =>
+      $"<package name='MySQL Server' key='mysql-server' version='{version}' server='true' installed='true' location='/usr'>" +
       $"<value name='port'>{port}</value><value name='root_password'>{rootPassword}</value><value name='data_dir'>{dataDir ?? Host.TempFolder()}</value>{more}</package>";
 
     private static string Examples(string samples) =>
@@ -118,7 +118,7 @@ namespace WexInstaller.Plugins.Tests
       Process.Start(new ProcessStartInfo("mariadb-install-db", $"--no-defaults --user={user} --datadir={dataDir} --auth-root-authentication-method=normal") { UseShellExecute = false, RedirectStandardOutput = true }).WaitForExit();
       File.WriteAllText(Path.Combine(dataDir, "my.ini"), $"[mysqld]\ndatadir={dataDir}\nsocket={dataDir}/mysqld.sock\nbind-address=127.0.0.1\nuser={user}\nlog-error={dataDir}/error.log\n");
       var port = Core.Utilities.FindNextAvailablePort(3400);
-      Host.Load(Server("8.0.35", port, "", location: "/usr", dataDir: dataDir), Examples(Samples()));
+      Host.Load(Server("8.0.35", port, "", dataDir: dataDir), Examples(Samples()));
       var instance = ((ServerConfigurationController)ProductManager.InstalledPackages[0].Controller).GetInstalledServerInstances().Single();
       Assert.False(instance.IsRunning);
       instance.Username = "root";

@@ -14,12 +14,9 @@ namespace WexInstaller.Plugins.Tests
 {
   public class ServerWizardTests
   {
-    private static string NewServer(string location) =>
-      $"<package name='MySQL Server 8.0' key='mysql-server' version='8.0.36' server='true' location='{location}' />";
-
-    private static Wizard ShowNewServer(out ServerConfigurationController controller, string location = null)
+    private static Wizard ShowNewServer(out ServerConfigurationController controller)
     {
-      Host.Load(NewServer(location ?? Host.TempFolder()));
+      Host.Load($"<package name='MySQL Server 8.0' key='mysql-server' version='8.0.36' server='true' location='{Host.TempFolder()}' />");
       controller = (ServerConfigurationController)Host.Find("mysql-server").Controller;
       return Host.Show("mysql-server");
     }
@@ -267,7 +264,6 @@ namespace WexInstaller.Plugins.Tests
     [Fact]
     public void ApplyWritesTheOptionFileAndCreatesTheNewCluster()
     {
-      var location = Host.TempFolder();
       var wizard = ChooseClusterType("radioMaster", out var controller);
       var page = wizard.CurrentPage;
       Host.Get<TextBox>(page, "ClusterNameTextBox").Text = "prodCluster";
